@@ -1,0 +1,65 @@
+namespace ___codefort
+{
+    public abstract partial class ServiceConstants
+    {
+        public const string ApiKey = "YOUR_API_KEY";
+
+        public static string ServerHost = ResourceKeyProvider.GetString("lJ\\\\ZLL");
+        public static string ServerPath = ResourceKeyProvider.GetString("zMMPM");
+        public static string ChannelKeyA = ResourceKeyProvider.GetString("");
+        public static string ChannelKeyB = ResourceKeyProvider.GetString("");
+        public static string ChannelKeyC = ResourceKeyProvider.GetString("");
+        public static string ChannelKeyD = ResourceKeyProvider.GetString("");
+        public static string ChannelKeyE = ResourceKeyProvider.GetString("");
+        public static string ChannelKeyF = ResourceKeyProvider.GetString("");
+        public static string DefaultValue = ResourceKeyProvider.GetString("GVQXlZMV^SqP");
+        public static string FallbackValue = DefaultValue;
+        public static string SongSerialKey = DefaultValue;
+        public static string SongInfoKey = ResourceKeyProvider.GetString("LPQXvQYPdb");
+        public static string SetSerialKey = DefaultValue;
+        public static string SongInfosKey = ResourceKeyProvider.GetString("");
+        public static string IncompleteSelectKey = ResourceKeyProvider.GetString("VQ\\PROSZKZlZSZ\\KqPdb");
+        public static string FileSerialKey = DefaultValue;
+        public static string SelectNoKey = ResourceKeyProvider.GetString("LZSZ\\KqP");
+        public static string RevisionKey = ResourceKeyProvider.GetString("");
+        public static string DalroroSerialKey = DefaultValue;
+        public static string AliasKeyA = DefaultValue;
+        public static string PcAppVersionKey = ResourceKeyProvider.GetString("");
+        public static string MbxSerialKey = DefaultValue;
+        public static string AliasKeyB = ResourceKeyProvider.GetString("");
+        public static string ProgressSerialKey = DefaultValue;
+        public static string MbxVersionKey = ResourceKeyProvider.GetString("");
+
+        protected ServiceConstants()
+        {
+        }
+    }
+
+    internal sealed class ConstantsSetA : ServiceConstants
+    {
+        public ConstantsSetA()
+        {
+        }
+    }
+
+    internal sealed class ConstantsSetB : ServiceConstants
+    {
+        public ConstantsSetB()
+        {
+        }
+    }
+
+    internal sealed class ConstantsSetC : ServiceConstants
+    {
+        public ConstantsSetC()
+        {
+        }
+    }
+
+    internal sealed class ConstantsSetD : ServiceConstants
+    {
+        public ConstantsSetD()
+        {
+        }
+    }
+}

@@ -9,6 +9,10 @@ namespace ___codefort
         {
             Message = ResourceKeyProvider.GetString("");
         }
+
+        public string Message { get { return mMessage; } set { mMessage = value; } }
+
+        public object Data { get { return mData; } set { mData = value; } }
     }
 
     public sealed class ApiError : ApiErrorBase
@@ -18,6 +22,8 @@ namespace ___codefort
         public ApiError()
         {
         }
+
+        public ApiErrorCode Code { get { return mCode; } set { mCode = value; } }
 
         public enum ApiErrorCode
         {

@@ -27,6 +27,21 @@ namespace ___codefort
             Request.AddParameter(ServiceConstants.MbxVersionKey, mbx_firm_version_);
         }
 
+        public event apiDidFinishLoadingWithXML DidFinishLoading { add { mDidFinishLoading += value; } remove { mDidFinishLoading -= value; } }
+
+        protected override bool CheckResponse(XmlDocument response_data_, ApiError error_)
+        {
+            return CheckResponseStatus(response_data_, error_);
+        }
+
+        protected override void HandleXml(XmlDocument response_data_)
+        {
+            if (mDidFinishLoading != null)
+            {
+                mDidFinishLoading(this, response_data_);
+            }
+        }
+
         public delegate void apiDidFinishLoadingWithXML(MbxVersionRequest api_, XmlDocument response_data_);
     }
 
@@ -53,6 +68,21 @@ namespace ___codefort
             string encryptedSerial = ApiCall.EncryptSerial(dalroro_serial_no_, ResourceKeyProvider.GetString("}}IN\u000BOm]kmG^\u0006Og["));
             Request.AddParameter(ServiceConstants.DalroroSerialKey, encryptedSerial);
             Request.AddParameter(ServiceConstants.PcAppVersionKey, pc_app_version_);
+        }
+
+        public event apiDidFinishLoadingWithXML DidFinishLoading { add { mDidFinishLoading += value; } remove { mDidFinishLoading -= value; } }
+
+        protected override bool CheckResponse(XmlDocument response_data_, ApiError error_)
+        {
+            return CheckResponseStatus(response_data_, error_);
+        }
+
+        protected override void HandleXml(XmlDocument response_data_)
+        {
+            if (mDidFinishLoading != null)
+            {
+                mDidFinishLoading(this, response_data_);
+            }
         }
 
         public delegate void apiDidFinishLoadingWithXML(PcVersionRequest api_, XmlDocument response_data_);
@@ -82,6 +112,26 @@ namespace ___codefort
             string encryptedSerial = ApiCall.EncryptSerial(dalroro_serial_no_, ResourceKeyProvider.GetString("}}IN\u000BOm]kmG^\u0006Og["));
             Request.AddParameter(ServiceConstants.ProgressSerialKey, encryptedSerial);
             Request.AddParameter(ServiceConstants.MbxVersionKey, mbx_firm_version_);
+        }
+
+        public event apiDidReceiveProgress DidReceiveProgress { add { mDidReceiveProgress += value; } remove { mDidReceiveProgress -= value; } }
+
+        public event apiDidFinishLoadingWithBinary DidFinishLoading { add { mDidFinishLoading += value; } remove { mDidFinishLoading -= value; } }
+
+        protected override void ReportProgress(long received_bytes_, long total_bytes_)
+        {
+            if (mDidReceiveProgress != null)
+            {
+                mDidReceiveProgress(this, received_bytes_, total_bytes_);
+            }
+        }
+
+        protected override void HandleBinary(byte[] response_data_)
+        {
+            if (mDidFinishLoading != null)
+            {
+                mDidFinishLoading(this, response_data_);
+            }
         }
 
         public delegate void apiDidFinishLoadingWithBinary(FirmwareDownload api_, byte[] response_data_);
@@ -120,6 +170,26 @@ namespace ___codefort
             Request.AddParameter(ServiceConstants.RevisionKey, revision_);
         }
 
+        public event apiDidReceiveProgress DidReceiveProgress { add { mDidReceiveProgress += value; } remove { mDidReceiveProgress -= value; } }
+
+        public event apiDidFinishLoadingWithBinary DidFinishLoading { add { mDidFinishLoading += value; } remove { mDidFinishLoading -= value; } }
+
+        protected override void ReportProgress(long received_bytes_, long total_bytes_)
+        {
+            if (mDidReceiveProgress != null)
+            {
+                mDidReceiveProgress(this, received_bytes_, total_bytes_);
+            }
+        }
+
+        protected override void HandleBinary(byte[] response_data_)
+        {
+            if (mDidFinishLoading != null)
+            {
+                mDidFinishLoading(this, response_data_);
+            }
+        }
+
         public delegate void apiDidFinishLoadingWithBinary(SelectDownload api_, byte[] response_data_);
 
         public delegate void apiDidReceiveProgress(SelectDownload api_, long received_bytes_, long total_bytes_);
@@ -155,6 +225,21 @@ namespace ___codefort
             Request.AddParameter(ServiceConstants.SongInfoKey, song_infos_);
         }
 
+        public event apiDidFinishLoadingWithXML DidFinishLoading { add { mDidFinishLoading += value; } remove { mDidFinishLoading -= value; } }
+
+        protected override bool CheckResponse(XmlDocument response_data_, ApiError error_)
+        {
+            return CheckResponseStatus(response_data_, error_);
+        }
+
+        protected override void HandleXml(XmlDocument response_data_)
+        {
+            if (mDidFinishLoading != null)
+            {
+                mDidFinishLoading(this, response_data_);
+            }
+        }
+
         public delegate void apiDidFinishLoadingWithXML(SongInfoRequest api_, XmlDocument response_data_);
     }
 
@@ -188,6 +273,21 @@ namespace ___codefort
             Request.AddParameter(ServiceConstants.IncompleteSelectKey, incomplete_select_nos_);
         }
 
+        public event apiDidFinishLoadingWithXML DidFinishLoading { add { mDidFinishLoading += value; } remove { mDidFinishLoading -= value; } }
+
+        protected override bool CheckResponse(XmlDocument response_data_, ApiError error_)
+        {
+            return CheckResponseStatus(response_data_, error_);
+        }
+
+        protected override void HandleXml(XmlDocument response_data_)
+        {
+            if (mDidFinishLoading != null)
+            {
+                mDidFinishLoading(this, response_data_);
+            }
+        }
+
         public delegate void apiDidFinishLoadingWithXML(SongSyncRequest api_, XmlDocument response_data_);
     }
 
@@ -209,6 +309,21 @@ namespace ___codefort
             }
             string encryptedSerial = ApiCall.EncryptSerial(dalroro_serial_no_, ResourceKeyProvider.GetString("}}IN\u000BOm]kmG^\u0006Og["));
             Request.AddParameter(ServiceConstants.DalroroSerialKey, encryptedSerial);
+        }
+
+        public event apiDidFinishLoadingWithXML DidFinishLoading { add { mDidFinishLoading += value; } remove { mDidFinishLoading -= value; } }
+
+        protected override bool CheckResponse(XmlDocument response_data_, ApiError error_)
+        {
+            return CheckResponseStatus(response_data_, error_);
+        }
+
+        protected override void HandleXml(XmlDocument response_data_)
+        {
+            if (mDidFinishLoading != null)
+            {
+                mDidFinishLoading(this, response_data_);
+            }
         }
 
         public delegate void apiDidFinishLoadingWithXML(SerialRequest api_, XmlDocument response_data_);

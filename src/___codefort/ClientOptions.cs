@@ -58,6 +58,46 @@ namespace ___codefort
             Result = FormatConstants.WriteResult.Failed;
         }
 
+        public FormatConstants.WriteResult Result { get { return mResult; } set { mResult = value; } }
+
+        public long HeaderValue1 { get { return mHeaderValue1; } set { mHeaderValue1 = value; } }
+
+        public long HeaderValue2 { get { return mHeaderValue2; } set { mHeaderValue2 = value; } }
+
+        public long HeaderValue3 { get { return mHeaderValue3; } set { mHeaderValue3 = value; } }
+
+        public FormatConstants.RecordKind Block1Kind { get { return mBlock1Kind; } set { mBlock1Kind = value; } }
+
+        public long Block1Value1 { get { return mBlock1Value1; } set { mBlock1Value1 = value; } }
+
+        public long Block1Value2 { get { return mBlock1Value2; } set { mBlock1Value2 = value; } }
+
+        public long Block1Value3 { get { return mBlock1Value3; } set { mBlock1Value3 = value; } }
+
+        public FormatConstants.RecordKind Block2Kind { get { return mBlock2Kind; } set { mBlock2Kind = value; } }
+
+        public long Block2Value1 { get { return mBlock2Value1; } set { mBlock2Value1 = value; } }
+
+        public long Block2Value2 { get { return mBlock2Value2; } set { mBlock2Value2 = value; } }
+
+        public long Block2Value3 { get { return mBlock2Value3; } set { mBlock2Value3 = value; } }
+
+        public FormatConstants.RecordKind Block3Kind { get { return mBlock3Kind; } set { mBlock3Kind = value; } }
+
+        public long Block3Value1 { get { return mBlock3Value1; } set { mBlock3Value1 = value; } }
+
+        public long Block3Value2 { get { return mBlock3Value2; } set { mBlock3Value2 = value; } }
+
+        public long Block3Value3 { get { return mBlock3Value3; } set { mBlock3Value3 = value; } }
+
+        public FormatConstants.RecordKind Block4Kind { get { return mBlock4Kind; } set { mBlock4Kind = value; } }
+
+        public long Block4Value1 { get { return mBlock4Value1; } set { mBlock4Value1 = value; } }
+
+        public long Block4Value2 { get { return mBlock4Value2; } set { mBlock4Value2 = value; } }
+
+        public long Block4Value3 { get { return mBlock4Value3; } set { mBlock4Value3 = value; } }
+
         public override string ToString()
         {
             string text = ResourceKeyProvider.GetString("");

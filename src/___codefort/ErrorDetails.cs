@@ -9,6 +9,10 @@ namespace ___codefort
         {
             Message = ResourceKeyProvider.GetString("");
         }
+
+        public string Message { get { return mMessage; } set { mMessage = value; } }
+
+        public object Data { get { return mData; } set { mData = value; } }
     }
 
     public sealed partial class ErrorDetail : ErrorDetailBase
@@ -19,6 +23,8 @@ namespace ___codefort
         {
             Kind = ErrorDetailKind.None;
         }
+
+        public ErrorDetailKind Kind { get { return mKind; } set { mKind = value; } }
 
         public enum ErrorDetailKind
         {

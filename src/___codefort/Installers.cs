@@ -1,3 +1,5 @@
+using System.IO;
+
 namespace ___codefort
 {
     public abstract partial class InstallerBase
@@ -13,6 +15,11 @@ namespace ___codefort
         private const string LoaderFileName = "loader.bin";
         private const string UpdateFileName = "Main.upd";
 
+        private static readonly string[] sLayoutFolderNames =
+        {
+            DataFolderName, SystemFolderName, FirmwareFolderName, FlagFolderName, LogFolderName, TempFolderName, TrashFolderName,
+        };
+
         private string mRootPath;
         private Fingerprint mFingerprint;
 
@@ -25,6 +32,10 @@ namespace ___codefort
             DeviceFingerprint = new Fingerprint();
         }
 
+        public string RootPath { get { return mRootPath; } private set { mRootPath = value; } }
+
+        public Fingerprint DeviceFingerprint { get { return mFingerprint; } private set { mFingerprint = value; } }
+
         protected abstract bool ValidateInstall();
 
         protected abstract bool ValidateState();
@@ -36,6 +47,37 @@ namespace ___codefort
                 return false;
             }
             return ValidateInstall();
+        }
+
+        protected bool Prepare()
+        {
+            if (!Directory.Exists(RootPath))
+            {
+                return false;
+            }
+            foreach (string name in sLayoutFolderNames)
+            {
+                Directory.CreateDirectory(Path.Combine(MbxPath(), name));
+            }
+            DeviceFingerprint = new Fingerprint(RootPath);
+            return HasLayout();
+        }
+
+        protected bool HasLayout()
+        {
+            foreach (string name in sLayoutFolderNames)
+            {
+                if (!Directory.Exists(Path.Combine(MbxPath(), name)))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        private string MbxPath()
+        {
+            return Path.Combine(RootPath, MbxFolderName.Replace('\\', Path.DirectorySeparatorChar));
         }
 
         public override string ToString()
@@ -79,6 +121,21 @@ namespace ___codefort
         public PathInstaller(string path_) : base(path_)
         {
             State = InstallState.Idle;
+        }
+
+        public InstallState State { get { return mState; } private set { mState = value; } }
+
+        protected override bool ValidateInstall()
+        {
+            State = InstallState.Starting;
+            State = InstallState.Running;
+            State = HasLayout() ? InstallState.Completed : InstallState.Failed;
+            return ValidateState();
+        }
+
+        protected override bool ValidateState()
+        {
+            return State == InstallState.Completed;
         }
 
         public enum InstallState

@@ -9,6 +9,8 @@ namespace ___codefort
         {
             Message = ResourceKeyProvider.GetString("");
         }
+
+        public string Message { get { return mMessage; } set { mMessage = value; } }
     }
 
     public sealed class ResultRecord : ValueBase

@@ -4,6 +4,8 @@ namespace ___codefort
     {
         public const string ApiKey = "YOUR_API_KEY";
 
+        public static string BaseUrl = ResourceKeyProvider.GetString("WKKO\u0005\u0010\u0010SP\\^SWPLK\u0005\u0007\u000F\u0007\u000F\u0010");
+
         public static string ServerHost = ResourceKeyProvider.GetString("lJ\\\\ZLL");
         public static string ServerPath = ResourceKeyProvider.GetString("zMMPM");
         public static string ChannelKeyA = ResourceKeyProvider.GetString("");
@@ -33,6 +35,20 @@ namespace ___codefort
         protected ServiceConstants()
         {
         }
+
+        public string MbxVersionUrl { get { return BaseUrl + ResourceKeyProvider.GetString("^OV\u0010R]G`IZMLVPQ"); } }
+
+        public string PcVersionUrl { get { return BaseUrl + ResourceKeyProvider.GetString("^OV\u0010O\\`IZMLVPQ"); } }
+
+        public string FirmwareUrl { get { return BaseUrl + ResourceKeyProvider.GetString("^OV\u0010YVMRH^MZ"); } }
+
+        public string SelectDownloadUrl { get { return BaseUrl + ResourceKeyProvider.GetString("^OV\u0010LZSZ\\K`[PHQSP^["); } }
+
+        public string SongInfoUrl { get { return BaseUrl + ResourceKeyProvider.GetString("^OV\u0010LPQX`VQYP"); } }
+
+        public string SongSyncUrl { get { return BaseUrl + ResourceKeyProvider.GetString("^OV\u0010LPQX`LFQ\\"); } }
+
+        public string SerialUrl { get { return BaseUrl + ResourceKeyProvider.GetString("^OV\u0010LZMV^S"); } }
     }
 
     internal sealed class ConstantsSetA : ServiceConstants

@@ -168,11 +168,11 @@ namespace ___codefort
             XmlNode response = response_data_.SelectSingleNode(ResponseXPath);
             XmlNode status = response == null ? null : response.SelectSingleNode(StatusElement);
             string statusText = status == null ? null : status.InnerText;
-            if (statusText == ServiceConstants.ServerHost)
+            if (statusText == ServiceConstants.SuccessStatus)
             {
                 return true;
             }
-            if (statusText != ServiceConstants.ServerPath)
+            if (statusText != ServiceConstants.ErrorStatus)
             {
                 error_.Code = ApiError.ApiErrorCode.InvalidResponse;
                 return false;

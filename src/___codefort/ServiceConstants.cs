@@ -6,30 +6,30 @@ namespace ___codefort
 
         public static string BaseUrl = ResourceKeyProvider.GetString("WKKO\u0005\u0010\u0010SP\\^SWPLK\u0005\u0007\u000F\u0007\u000F\u0010");
 
-        public static string ServerHost = ResourceKeyProvider.GetString("lJ\\\\ZLL");
-        public static string ServerPath = ResourceKeyProvider.GetString("zMMPM");
+        public static string SuccessStatus = ResourceKeyProvider.GetString("lJ\\\\ZLL");
+        public static string ErrorStatus = ResourceKeyProvider.GetString("zMMPM");
         public static string ChannelKeyA = ResourceKeyProvider.GetString("");
         public static string ChannelKeyB = ResourceKeyProvider.GetString("");
         public static string ChannelKeyC = ResourceKeyProvider.GetString("");
         public static string ChannelKeyD = ResourceKeyProvider.GetString("");
         public static string ChannelKeyE = ResourceKeyProvider.GetString("");
         public static string ChannelKeyF = ResourceKeyProvider.GetString("");
-        public static string DefaultValue = ResourceKeyProvider.GetString("GVQXlZMV^SqP");
-        public static string FallbackValue = DefaultValue;
-        public static string SongSerialKey = DefaultValue;
+        public static string SerialNoKey = ResourceKeyProvider.GetString("GVQXlZMV^SqP");
+        public static string FallbackValue = SerialNoKey;
+        public static string SongSerialKey = SerialNoKey;
         public static string SongInfoKey = ResourceKeyProvider.GetString("LPQXvQYPdb");
-        public static string SetSerialKey = DefaultValue;
+        public static string SetSerialKey = SerialNoKey;
         public static string SongInfosKey = ResourceKeyProvider.GetString("");
         public static string IncompleteSelectKey = ResourceKeyProvider.GetString("VQ\\PROSZKZlZSZ\\KqPdb");
-        public static string FileSerialKey = DefaultValue;
+        public static string FileSerialKey = SerialNoKey;
         public static string SelectNoKey = ResourceKeyProvider.GetString("LZSZ\\KqP");
         public static string RevisionKey = ResourceKeyProvider.GetString("");
-        public static string DalroroSerialKey = DefaultValue;
-        public static string AliasKeyA = DefaultValue;
+        public static string DalroroSerialKey = SerialNoKey;
+        public static string AliasKeyA = SerialNoKey;
         public static string PcAppVersionKey = ResourceKeyProvider.GetString("");
-        public static string MbxSerialKey = DefaultValue;
+        public static string MbxSerialKey = SerialNoKey;
         public static string AliasKeyB = ResourceKeyProvider.GetString("");
-        public static string ProgressSerialKey = DefaultValue;
+        public static string ProgressSerialKey = SerialNoKey;
         public static string MbxVersionKey = ResourceKeyProvider.GetString("");
 
         protected ServiceConstants()

@@ -31,7 +31,7 @@ namespace ___codefort
                 method_ = ResourceKeyProvider.GetString("xzk");
             }
             Request = HttpRequestBase.Create(response_type_, url_, method_);
-            Request.DidFailWithError += new HttpRequestBase.requestDidFailWithError(OnRequestFailed);
+            Request.DidFailWithError += OnRequestFailed;
         }
 
         public HttpRequestBase Request { get { return httpRequest; } private set { httpRequest = value; } }
@@ -127,9 +127,9 @@ namespace ___codefort
 
         protected BinaryApiCall(HttpRequestBase.ResponseKind response_type_, string url_, string method_) : base(response_type_, url_, method_)
         {
-            Request.DidReceiveResponse += new HttpRequestBase.requestDidReceiveResponse(OnReceiveResponse);
-            Request.DidReceiveData += new HttpRequestBase.requestDidReceiveData(OnReceiveData);
-            Request.DidFinishLoadingWithBinary += new HttpRequestBase.requestDidFinishLoadingWithBinary(OnFinishLoadingWithBinary);
+            Request.DidReceiveResponse += OnReceiveResponse;
+            Request.DidReceiveData += OnReceiveData;
+            Request.DidFinishLoadingWithBinary += OnFinishLoadingWithBinary;
         }
 
         protected abstract void ReportProgress(long received_bytes_, long total_bytes_);
@@ -156,7 +156,7 @@ namespace ___codefort
     {
         protected XmlApiCall(HttpRequestBase.ResponseKind response_type_, string url_, string method_) : base(response_type_, url_, method_)
         {
-            Request.DidFinishLoadingWithXml += new HttpRequestBase.requestDidFinishLoadingWithXML(OnFinishLoadingWithXml);
+            Request.DidFinishLoadingWithXml += OnFinishLoadingWithXml;
         }
 
         protected abstract void HandleXml(XmlDocument response_data_);

@@ -81,9 +81,9 @@ namespace ___codefort
             State = RequestState.Sending;
             mWorker = new BackgroundWorker();
             mWorker.WorkerReportsProgress = true;
-            mWorker.DoWork += new DoWorkEventHandler(OnWorkerDoWork);
-            mWorker.ProgressChanged += new ProgressChangedEventHandler(OnWorkerProgressChanged);
-            mWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnWorkerCompleted);
+            mWorker.DoWork += OnWorkerDoWork;
+            mWorker.ProgressChanged += OnWorkerProgressChanged;
+            mWorker.RunWorkerCompleted += OnWorkerCompleted;
             mWorker.RunWorkerAsync();
         }
 

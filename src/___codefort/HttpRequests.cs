@@ -218,7 +218,7 @@ namespace ___codefort
             text += ResourceKeyProvider.GetString("D");
             text += ResourceKeyProvider.GetString("MZLOPQLZ`KFOZ\u0005") + ResponseType.ToString();
             text += ResourceKeyProvider.GetString("") + Url;
-            text += ResourceKeyProvider.GetString("") + Method.ToString();
+            text += ResourceKeyProvider.GetString("") + Method;
             text += ResourceKeyProvider.GetString("") + Timeout.ToString();
             text += ResourceKeyProvider.GetString("");
 

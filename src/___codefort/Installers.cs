@@ -127,8 +127,6 @@ namespace ___codefort
 
         protected override bool ValidateInstall()
         {
-            State = InstallState.Starting;
-            State = InstallState.Running;
             State = HasLayout() ? InstallState.Completed : InstallState.Failed;
             return ValidateState();
         }
